@@ -4,6 +4,16 @@ namespace Launcher
 {
     public partial class App : System.Windows.Application
     {
+        private IContainer container;
+
+        protected override void OnStartup(System.Windows.StartupEventArgs e)
+        {
+            base.OnStartup(e);
+            var builder = new ContainerBuilder();
+            builder.RegisterModule<CoreModule>();
+            builder.RegisterModule<AutoMapperModule>();
+            container = builder.Build();
+        }
     }
 
     /// <summary>
